@@ -3,7 +3,7 @@ using System.Text.Json.Serialization;
 
 namespace Elladex.Messaging.SentinelProxy;
 
-[MessageType((int)SentinelProxyMessageConstants.GetSeasonFieldNDVIData)]
+[MessageType(SentinelProxyMessageConstants.GetSeasonFieldNDVIData)]
 public class GetSeasonFieldNdviDataRequest
 {
     /// <summary>
